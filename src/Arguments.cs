@@ -1,23 +1,52 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 
 namespace MyTodoApp
 {
     public partial class Arguments
     {
+        private const string FilePath = "tasks.txt";
+        private List<Task> _listTask = new List<Task>();
+
         public void DoSomething(string[] args)
         {
+            foreach (var line in FileToList(FilePath))
+            {
+                _listTask.Add(new Task { isDone = line.StartsWith("[x]"), theTask = line.Substring(4) });
+            }
+            switch (args.Length > 0 ? args[0] : "")
+            {
+                case "add":
+                    AddTask(string.Join(" ", args, 1, args.Length - 1));
+                    break;
+                case "list":
+                    ListAll();
+                    return;
+                case "remove":
+                    RemoveTask(int.Parse(args[1]));
+                    break;
+                case "complete":
+                    CompleteTask(int.Parse(args[1]));
+                    break;
+                default:
+                    ShowInfo();
+                    return;
+            }
+            ListToFile(_listTask.ConvertAll(t => t.ToString()));
         }
 
         public void ShowInfo()
         {
+            Console.WriteLine("Usage: MyTodoApp add <task> | list | complete <index> | remove <index>");
         }
 
         public void AddTask(string task)
         {
             var s = new Task();
-            s.theList = task;
+            s.theTask = task;
             s.isDone = false;
+            _listTask.Add(s);
         }
 
         public void ListAll()
@@ -48,11 +77,16 @@ namespace MyTodoApp
         public List<string> FileToList(string path)
         {
             var temp = new List<string>();
+            if (File.Exists(path))
+            {
+                temp.AddRange(File.ReadAllLines(path));
+            }
             return temp;
         }
 
         public void ListToFile(List<string> listOfLines)
         {
+            File.WriteAllLines(FilePath, listOfLines);
         }
 
     }

@@ -22,6 +22,11 @@ namespace MyTodoApp
         public string theList;
         public bool isDone;
         public string theTask;
+
+        public override string ToString()
+        {
+            return (isDone ? "[x] " : "[ ] ") + theTask;
+        }
     }
 
 }
